@@ -1,7 +1,9 @@
 using System.Windows.Forms;
 using PELDEBEX.Client.Common;
+using PELDEBEX.Client.Entity;
 using PELDEBEX.Client.Framework.Forms;
 using PELDEBEX.Client.Framework.Main.BusinessPanel.EventArgs;
+using PELDEBEX.Client.Framework.Main.UIItems;
 using PELDEBEX.ServerCluster.Common;
 using PELDEBEX.ServerCluster.Contact.Client;
 

@@ -1,0 +1,6 @@
+namespace PELDEBEX.Client.Framework.Main.UIItems
+{
+    public interface ITabPanel
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace PELDEBEX.Client.Framework.Main.BusinessPanel.EventArgs
+{
+    public class LoadOptionsArgs : System.EventArgs
+    {
+    }
+}
